@@ -35,7 +35,7 @@ namespace caldavel.Tests
 		public void StartOpensTheMainWindow()
 		{
 			Form[] shown = null;
-			WhenLoopRuns(() => { shown = Open(); MyProject.Forms.Form1.Close(); });
+			WhenLoopRuns(() => { shown = Open(); Array.ForEach(shown, form => form.Close()); });
 			Program.Main();
 			Assert.IsType<Form1>(Assert.Single(shown));
 		}
