@@ -13,8 +13,9 @@ if [ ! -f $certs/updsrv.pem ]; then
 fi
 cert-sync --quiet $certs/updsrv.pem
 grep -q ' api\.updates\.example$' /etc/hosts || echo '127.0.0.1 api.updates.example' >> /etc/hosts
-if ! (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null; then
+answers() { (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null; }
+if ! answers; then
   nohup python3 updsrv.py $certs > /dev/null 2>&1 &
-  for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null && exit 0; sleep 0.1; done
+  for _ in $(seq 50); do answers && exit 0; sleep 0.1; done
   echo "update server stand-in did not start" >&2; exit 1
 fi
