@@ -144,7 +144,7 @@ namespace caldavel {
 
         private void LinkLabel1_LinkClicked(object sender, global::System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
-            global::caldavel.My.MyProject.Computer.Network.DownloadFile("https://api.updates.example/updsrv/mos/release/release.exe", "c:\\updatecorp\\update.exe");
+            global::caldavel.My.MyProject.Computer.Network.DownloadFile("https://api.updates.example/updsrv/mos/release/release.exe", "c:\\updatecorp\\update.exe", "", "", false, 100000, true);
         }
     }
 }

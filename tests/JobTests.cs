@@ -122,8 +122,12 @@ namespace caldavel.Tests
 			File.Delete(target);
 			var updates = MyProject.Forms.Güncellemeler;
 			updates.Show();
-			typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(updates.LinkLabel1, new object[] { new LinkLabelLinkClickedEventArgs(updates.LinkLabel1.Links[0]) });
+			// Clicked twice: the second click, once update.exe is there, downloads it again.
+			for (var clicks = 0; clicks < 2; clicks++)
+			{
+				typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(updates.LinkLabel1, new object[] { new LinkLabelLinkClickedEventArgs(updates.LinkLabel1.Links[0]) });
+			}
 			var served = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/updsrv/updsrv/mos/release/release.exe");
 			Assert.Equal(File.ReadAllBytes(served), File.ReadAllBytes(target));
 			File.Delete(target);
