@@ -80,10 +80,10 @@ namespace caldavel {
             this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new global::System.Drawing.Size(800, 450);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Button4);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Button3);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Button2);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Button1);
+            this.Controls.Add(this.Button4);
+            this.Controls.Add(this.Button3);
+            this.Controls.Add(this.Button2);
+            this.Controls.Add(this.Button1);
             this.Name = "Form1";
             this.Text = "Form1";
             this.ResumeLayout(false);

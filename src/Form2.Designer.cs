@@ -96,12 +96,12 @@ namespace caldavel {
             this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new global::System.Drawing.Size(800, 450);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Button2);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Button1);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Label2);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.TextBox2);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Label1);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.TextBox1);
+            this.Controls.Add(this.Button2);
+            this.Controls.Add(this.Button1);
+            this.Controls.Add(this.Label2);
+            this.Controls.Add(this.TextBox2);
+            this.Controls.Add(this.Label1);
+            this.Controls.Add(this.TextBox1);
             this.Name = "Form2";
             this.Text = "Form2";
             this.ResumeLayout(false);

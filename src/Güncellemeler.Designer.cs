@@ -53,7 +53,7 @@ namespace caldavel {
             // Label3
             // 
             this.Label3.AutoSize = true;
-            this.Label3.Font = new global::System.Drawing.Font("Microsoft YaHei UI", 15.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)162));
+            this.Label3.Font = new global::System.Drawing.Font("Microsoft YaHei UI", 15.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
             this.Label3.Location = new global::System.Drawing.Point(12, 9);
             this.Label3.Name = "Label3";
             this.Label3.Size = new global::System.Drawing.Size(435, 28);
@@ -76,9 +76,9 @@ namespace caldavel {
             this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new global::System.Drawing.Size(800, 450);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.LinkLabel1);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Label3);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.WebView21);
+            this.Controls.Add(this.LinkLabel1);
+            this.Controls.Add(this.Label3);
+            this.Controls.Add(this.WebView21);
             this.Name = "Güncellemeler";
             this.Text = "updsrv";
             ((global::System.ComponentModel.ISupportInitialize)this.WebView21).EndInit();

@@ -39,7 +39,7 @@ namespace caldavel {
             // Label1
             // 
             this.Label1.AutoSize = true;
-            this.Label1.Font = new global::System.Drawing.Font("Microsoft YaHei UI", 15.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)162));
+            this.Label1.Font = new global::System.Drawing.Font("Microsoft YaHei UI", 15.75F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 162);
             this.Label1.Location = new global::System.Drawing.Point(12, 9);
             this.Label1.Name = "Label1";
             this.Label1.TabIndex = 0;
@@ -50,7 +50,7 @@ namespace caldavel {
             this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new global::System.Drawing.Size(400, 150);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Label1);
+            this.Controls.Add(this.Label1);
             this.Name = "about";
             this.Text = "Hakkında";
             this.ResumeLayout(false);

@@ -186,7 +186,7 @@ namespace caldavel
 			Label1.Name = "Label1";
 			Label1.Size = new System.Drawing.Size(406, 28);
 			Label1.TabIndex = 35;
-			Label1.Text = "Yeni bir calleMex hesabı yaratmayı düşünün" + Environment.NewLine + "";
+			Label1.Text = "Yeni bir calleMex hesabı yaratmayı düşünün" + Environment.NewLine;
 			//
 			//BağlantılarToolStripMenuItem
 			//

@@ -60,8 +60,8 @@ namespace caldavel {
             this.AutoScaleDimensions = new global::System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new global::System.Drawing.Size(800, 450);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Button5);
-            this.Controls.Add((global::System.Windows.Forms.Control)this.Button2);
+            this.Controls.Add(this.Button5);
+            this.Controls.Add(this.Button2);
             this.Name = "secretmenu";
             this.Text = "Secret Menu";
             this.ResumeLayout(false);
