@@ -100,17 +100,15 @@ namespace caldavel {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button1 = _Button1;
-                if (withEventsField_Button1 is not null)
+                if (_Button1 is not null)
                 {
-                    withEventsField_Button1.Click -= Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
-                withEventsField_Button1 = _Button1;
-                if (withEventsField_Button1 is not null)
+                if (_Button1 is not null)
                 {
-                    withEventsField_Button1.Click += Button1_Click;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -126,17 +124,15 @@ namespace caldavel {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button2 = _Button2;
-                if (withEventsField_Button2 is not null)
+                if (_Button2 is not null)
                 {
-                    withEventsField_Button2.Click -= Button2_Click;
+                    _Button2.Click -= Button2_Click;
                 }
 
                 _Button2 = value;
-                withEventsField_Button2 = _Button2;
-                if (withEventsField_Button2 is not null)
+                if (_Button2 is not null)
                 {
-                    withEventsField_Button2.Click += Button2_Click;
+                    _Button2.Click += Button2_Click;
                 }
             }
         }
@@ -152,17 +148,15 @@ namespace caldavel {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button3 = _Button3;
-                if (withEventsField_Button3 is not null)
+                if (_Button3 is not null)
                 {
-                    withEventsField_Button3.Click -= Button3_Click;
+                    _Button3.Click -= Button3_Click;
                 }
 
                 _Button3 = value;
-                withEventsField_Button3 = _Button3;
-                if (withEventsField_Button3 is not null)
+                if (_Button3 is not null)
                 {
-                    withEventsField_Button3.Click += Button3_Click;
+                    _Button3.Click += Button3_Click;
                 }
             }
         }
@@ -178,17 +172,15 @@ namespace caldavel {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button4 = _Button4;
-                if (withEventsField_Button4 is not null)
+                if (_Button4 is not null)
                 {
-                    withEventsField_Button4.Click -= Button4_Click;
+                    _Button4.Click -= Button4_Click;
                 }
 
                 _Button4 = value;
-                withEventsField_Button4 = _Button4;
-                if (withEventsField_Button4 is not null)
+                if (_Button4 is not null)
                 {
-                    withEventsField_Button4.Click += Button4_Click;
+                    _Button4.Click += Button4_Click;
                 }
             }
         }

@@ -179,17 +179,15 @@ namespace caldavel {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button1 = _Button1;
-                if (withEventsField_Button1 is not null)
+                if (_Button1 is not null)
                 {
-                    withEventsField_Button1.Click -= Button1_Click;
+                    _Button1.Click -= Button1_Click;
                 }
 
                 _Button1 = value;
-                withEventsField_Button1 = _Button1;
-                if (withEventsField_Button1 is not null)
+                if (_Button1 is not null)
                 {
-                    withEventsField_Button1.Click += Button1_Click;
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -205,17 +203,15 @@ namespace caldavel {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_Button2 = _Button2;
-                if (withEventsField_Button2 is not null)
+                if (_Button2 is not null)
                 {
-                    withEventsField_Button2.Click -= Button2_Click;
+                    _Button2.Click -= Button2_Click;
                 }
 
                 _Button2 = value;
-                withEventsField_Button2 = _Button2;
-                if (withEventsField_Button2 is not null)
+                if (_Button2 is not null)
                 {
-                    withEventsField_Button2.Click += Button2_Click;
+                    _Button2.Click += Button2_Click;
                 }
             }
         }

@@ -127,17 +127,15 @@ namespace caldavel {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                var withEventsField_LinkLabel1 = _LinkLabel1;
-                if (withEventsField_LinkLabel1 is not null)
+                if (_LinkLabel1 is not null)
                 {
-                    withEventsField_LinkLabel1.LinkClicked -= LinkLabel1_LinkClicked;
+                    _LinkLabel1.LinkClicked -= LinkLabel1_LinkClicked;
                 }
 
                 _LinkLabel1 = value;
-                withEventsField_LinkLabel1 = _LinkLabel1;
-                if (withEventsField_LinkLabel1 is not null)
+                if (_LinkLabel1 is not null)
                 {
-                    withEventsField_LinkLabel1.LinkClicked += LinkLabel1_LinkClicked;
+                    _LinkLabel1.LinkClicked += LinkLabel1_LinkClicked;
                 }
             }
         }

@@ -282,16 +282,15 @@ namespace caldavel
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= eventHandler;
+					_Button1.Click -= Button1_Click;
 				}
 
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += eventHandler;
+					_Button1.Click += Button1_Click;
 				}
 			}
 		}
@@ -303,16 +302,15 @@ namespace caldavel
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = GüncellemelerToolStripMenuItem_Click;
 				if (_GüncellemelerToolStripMenuItem != null)
 				{
-					_GüncellemelerToolStripMenuItem.Click -= eventHandler;
+					_GüncellemelerToolStripMenuItem.Click -= GüncellemelerToolStripMenuItem_Click;
 				}
 
 				_GüncellemelerToolStripMenuItem = value;
 				if (_GüncellemelerToolStripMenuItem != null)
 				{
-					_GüncellemelerToolStripMenuItem.Click += eventHandler;
+					_GüncellemelerToolStripMenuItem.Click += GüncellemelerToolStripMenuItem_Click;
 				}
 			}
 		}
@@ -330,16 +328,15 @@ namespace caldavel
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = Button3_Click;
 				if (_Button3 != null)
 				{
-					_Button3.Click -= eventHandler;
+					_Button3.Click -= Button3_Click;
 				}
 
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += eventHandler;
+					_Button3.Click += Button3_Click;
 				}
 			}
 		}
@@ -396,16 +393,15 @@ namespace caldavel
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler eventHandler = HakkındaToolStripMenuItem_Click;
 				if (_HakkındaToolStripMenuItem != null)
 				{
-					_HakkındaToolStripMenuItem.Click -= eventHandler;
+					_HakkındaToolStripMenuItem.Click -= HakkındaToolStripMenuItem_Click;
 				}
 
 				_HakkındaToolStripMenuItem = value;
 				if (_HakkındaToolStripMenuItem != null)
 				{
-					_HakkındaToolStripMenuItem.Click += eventHandler;
+					_HakkındaToolStripMenuItem.Click += HakkındaToolStripMenuItem_Click;
 				}
 			}
 		}
