@@ -223,7 +223,7 @@ namespace caldavel {
 
         private void Button2_Click(object sender, System.EventArgs e)
         {
-            if ((TextBox1.Text ?? "") == (global::caldavel.My.MySettingsProperty.Settings.name ?? "") & (TextBox2.Text ?? "") == (global::caldavel.My.MySettingsProperty.Settings.password ?? ""))
+            if ((TextBox1.Text ?? "") == (global::caldavel.My.MySettingsProperty.Settings.name ?? "") && (TextBox2.Text ?? "") == (global::caldavel.My.MySettingsProperty.Settings.password ?? ""))
             {
                 global::caldavel.My.MyProject.Forms.Form3.Show();
             }
