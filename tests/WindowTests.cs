@@ -11,7 +11,7 @@ using Xunit;
 namespace caldavel.Tests
 {
 	// Each test drives the program's own windows as a user would, through My.MyProject.Forms.
-	public class JobTests : IDisposable
+	public class WindowTests : IDisposable
 	{
 		// Runs the action from the message loop that the next call (Main, a message box) starts.
 		private static void WhenLoopRuns(Action action)
